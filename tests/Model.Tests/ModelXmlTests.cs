@@ -38,8 +38,9 @@ namespace BELVIDEX.RENVETRO.Model.Tests
             var serializer = new XmlSerializer(record.GetType());
             var writer = new StringWriter();
             serializer.Serialize(writer, record);
-            xml = XElement.Parse(writer.ToString());
-            return serializer.Deserialize(new StringReader(writer.ToString()));
+            var text = writer.ToString();
+            xml = XElement.Parse(text);
+            return serializer.Deserialize(new StringReader(text));
         }
 
         static void AssertValues((string, object)[] expected, object actual) =>
