@@ -111,16 +111,6 @@ namespace BELVIDEX.RENVETRO.Model.Tests
         [Theory]
         [InlineData(typeof(SkgysjbModel))]
         [InlineData(typeof(YGCSModel))]
-        public void SurveyAndWorkRecordsRoundTripAsElements(Type type)
-        {
-            var record = Activator.CreateInstance(type);
-            var values = Fill(record);
-            var back = RoundTrip(record, out var xml);
-            Assert.Equal(type.GetProperties().Length, xml.Elements().Count());
-            AssertValues(values, back);
-        }
-
-        [Theory]
         [InlineData(typeof(BDUserModel))]
         [InlineData(typeof(BDRoleModel))]
         [InlineData(typeof(BDDepartmentModel))]
@@ -128,11 +118,13 @@ namespace BELVIDEX.RENVETRO.Model.Tests
         [InlineData(typeof(BDRoleMenuModel))]
         [InlineData(typeof(BDPOVERMACHINEModel))]
         [InlineData(typeof(TB_Template_Menu_Model))]
-        public void AdministrationRecordsRoundTrip(Type type)
+        public void SurveyWorkAndAdministrationRecordsRoundTripAsElements(Type type)
         {
             var record = Activator.CreateInstance(type);
             var values = Fill(record);
-            AssertValues(values, RoundTrip(record, out _));
+            var back = RoundTrip(record, out var xml);
+            Assert.Equal(type.GetProperties().Length, xml.Elements().Count());
+            AssertValues(values, back);
         }
 
         [Fact]
